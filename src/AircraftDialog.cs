@@ -92,15 +92,15 @@ namespace Hangar
         //this method is called to launch the color dialog
         private void colourButton_Click(object sender, EventArgs e)
         {
-            // This dialog is never disposed here.
-            ColorDialog dialog = new ColorDialog(); //built in Windows form
-
-            //if the user pressed OK
-            if (dialog.ShowDialog() == DialogResult.OK)
+            using (ColorDialog dialog = new ColorDialog()) //built in Windows form
             {
-                // The button's colour doubles as the stored livery; it starts as White if never
-                // changed.
-                colourButton.BackColor = dialog.Color; //set the button's colour to the selected colour
+                //if the user pressed OK
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    // The button's colour doubles as the stored livery; it starts as White if never
+                    // changed.
+                    colourButton.BackColor = dialog.Color; //set the button's colour to the selected colour
+                }
             }
         }
     }
